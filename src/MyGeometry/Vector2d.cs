@@ -1,0 +1,17 @@
+namespace MyGeometry
+{
+    public struct Vector2d
+    {
+        public double x, y;
+
+        public Vector2d(double x, double y)
+        {
+            this.x = x; this.y = y;
+        }
+
+        public static Vector2d operator +(Vector2d a, Vector2d b)
+        {
+            return new Vector2d(a.x + b.x, a.y + b.y);
+        }
+    }
+}
