@@ -51,8 +51,7 @@ namespace DotScissor
                 double x = radius * Math.Cos(angle);
                 double y = radius * Math.Sin(angle);
                 // Points are built around the origin, then shifted by the centre.
-                Vector2d v = new Vector2d(x, y) + this.centriod;
-                ret.Add(v);
+                ret.Add(new Vector2d(x, y) + this.centriod);
             }
             return ret;
         }
